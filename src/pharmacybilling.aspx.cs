@@ -1,0 +1,25 @@
+using System.Data;
+using System.Web;
+using System.Web.UI;
+using DatamateFx40.Mediware.CAS.Core;
+
+public partial class Pharmacy_PharmacyBilling : System.Web.UI.Page
+{
+    /// <summary>
+    /// True when neither the whole-pack quantity nor the loose quantity is above zero, so negative
+    /// values count as empty too.
+    /// </summary>
+    private static bool IsZeroQuantityRow(DataRow row)
+    {
+        // Field<decimal> throws if either column holds DBNull, and the non-short-circuit & reads
+        // both columns every time.
+        bool flag = decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
+        return flag;
+    }
+
+    private static bool IsZeroQuantityItem(DataRow row)
+    {
+        bool flag = decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
+        return flag;
+    }
+}
