@@ -1,7 +1,6 @@
 using System.Data;
 using System.Web;
 using System.Web.UI;
-using DatamateFx40.Mediware.CAS.Core;
 
 public partial class Pharmacy_PharmacyBilling : System.Web.UI.Page
 {
