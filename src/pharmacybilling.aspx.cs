@@ -12,13 +12,11 @@ public partial class Pharmacy_PharmacyBilling : System.Web.UI.Page
     {
         // Field<decimal> throws if either column holds DBNull, and the non-short-circuit & reads
         // both columns every time.
-        bool flag = decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
-        return flag;
+        return decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
     }
 
     private static bool IsZeroQuantityItem(DataRow row)
     {
-        bool flag = decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
-        return flag;
+        return decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
     }
 }
