@@ -12,11 +12,11 @@ public partial class Pharmacy_PharmacyBilling : System.Web.UI.Page
     {
         // Field<decimal> throws if either column holds DBNull, and the non-short-circuit & reads
         // both columns every time.
-        return decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
+        return row.Field<decimal>("ITN_QTY") <= decimal.Zero & row.Field<decimal>("ITN_LOOSE") <= decimal.Zero;
     }
 
     private static bool IsZeroQuantityItem(DataRow row)
     {
-        return decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_QTY"), decimal.Zero) <= 0 & decimal.Compare(DataRowExtensions.Field<decimal>(row, "ITN_LOOSE"), decimal.Zero) <= 0;
+        return row.Field<decimal>("ITN_QTY") <= decimal.Zero & row.Field<decimal>("ITN_LOOSE") <= decimal.Zero;
     }
 }
